@@ -1,0 +1,33 @@
+using Gentle.Framework;
+using Lorledex.Framework;
+
+namespace Lorledex.Persister
+{
+	/// <summary>
+	/// Define persister interface of WorkCityArea
+	/// </summary>
+	public interface IWorkCityAreaPersister : IPersistentBroker<WorkCityArea>, IBrokerLock, ILidApplicant, IBillNumberApplicant
+	{
+
+		/// <summary>
+		/// Individuation getter
+		/// </summary>
+		WorkCityArea Retrieve(int lid);
+
+		/// <summary>
+		/// Individuation getter
+		/// </summary>
+		WorkCityArea Retrieve(int lid, Transaction transaction);
+		
+		/// <summary>
+		/// Remove a record selected by explicit primary key
+		/// </summary>
+		ResultObject Remove(int lid);
+
+		/// <summary>
+		/// Remove a record selected by explicit primary key
+		/// </summary>
+		ResultObject Remove(int lid, Transaction transaction);
+
+	}
+}
