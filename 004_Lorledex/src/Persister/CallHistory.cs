@@ -2,7 +2,6 @@ using System;
 using Gentle.Common;
 using Gentle.Framework;
 using Lorledex.Framework;
-using Lorledex.Common;
 
 namespace Lorledex.Persister
 {
