@@ -86,6 +86,14 @@ namespace Lorledex.Tests
         }
 
         [Fact]
+        public void SchemaNamesAColumnBehindItsAliasWhenAsked()
+        {
+            Assert.Equal("f.Xtype", new Lorledex.Schema.AgencyFeeSchema("f").GetXtype());
+            Assert.Equal("Xtype", new Lorledex.Schema.AgencyFeeSchema("f").GetXtype(false));
+            Assert.Equal("Xtype", new Lorledex.Schema.AgencyFeeSchema().GetXtype());
+        }
+
+        [Fact]
         public void SqlExecutorPagesCountsAndBindsParameters()
         {
             NewFees(900002);

@@ -23,7 +23,7 @@ namespace Lorledex.Tests
             Assert.True(RemotingServices.IsTransparentProxy(remote));
             Assert.True(remote.Persist(fee).Successful);
             Assert.Equal("remote", remote.Retrieve(fee.Lid).Remark);
-            Assert.True(remote.Remove(fee.Lid).Successful);
+            Assert.Equal(1, ((Gentle.Framework.SqlResult)remote.Delete(new Lorledex.Framework.Filter("Lid", fee.Lid)).Tag).RowsAffected);
             Assert.Null(remote.Retrieve(fee.Lid));
         }
     }

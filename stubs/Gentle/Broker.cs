@@ -164,7 +164,10 @@ namespace Gentle.Framework
 				}
 			}
 			SqlResult sr = Statement(StatementType.Select, null, map.Type, key).Execute(transaction);
-			Single(new object[sr.RowsAffected]);
+			if (sr.RowsAffected == 0)
+			{
+				throw new GentleException(map.TableName + ": the row to refresh is gone.");
+			}
 			ObjectFactory.Fill(map, entity, sr, 0);
 		}
 

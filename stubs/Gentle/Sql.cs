@@ -209,7 +209,9 @@ namespace Gentle.Framework
 
 	/// <summary>
 	/// What a statement gave: the rows of a select, the number of a count, or the rows a change touched.
+	/// It crosses .NET Remoting by value (a bulk delete's ResultObject carries it).
 	/// </summary>
+	[Serializable]
 	public class SqlResult
 	{
 		private readonly int rowsAffected;
