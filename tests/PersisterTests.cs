@@ -80,9 +80,9 @@ namespace Lorledex.Tests
             if (changed != null)
             {
                 changed.SetValue(entity, NewValue(changed.FieldType));
-                Persist(persister, entity);
-                Assert.Equal(Snapshot(entity), Snapshot(Retrieve(persister, entity)));
             }
+            Persist(persister, entity);
+            Assert.Equal(Snapshot(entity), Snapshot(Retrieve(persister, entity)));
 
             MethodInfo copy = entityType.GetMethod("Copy");
             object copied = copy.Invoke(entity, copy.GetParameters().Select(p => NewValue(p.ParameterType)).ToArray());

@@ -125,6 +125,11 @@ namespace Gentle.Framework
 						names.Add(field.QuotedColumnName + " = " + name);
 					}
 				}
+				if (names.Count == 0)
+				{
+					// Every column is part of the key: the row already holds all there is.
+					return;
+				}
 				statement = Statement(StatementType.Update, string.Format("update {0} set {1} where {2}", map.QuotedTableName, string.Join(", ", names.ToArray()), string.Join(" and ", where.ToArray())), values);
 			}
 			int rows = statement.Execute(transaction).RowsAffected;
