@@ -305,7 +305,7 @@ namespace Lorledex.Eagle.AutoUpdater
         {
             try
             {
-                int iBeginIndex = strLogPath.Trim().LastIndexOf(@"\");
+                int iBeginIndex = strLogPath.Trim().LastIndexOf(Path.DirectorySeparatorChar);
                 string strLogFileDir = strLogPath.Trim().Substring(0, iBeginIndex);
                 if (!Directory.Exists(strLogFileDir))
                 {

@@ -337,7 +337,7 @@ namespace Lorledex.Eagle.AutoUpdater
 
                 for (int i = 0; i < filesToUpdate.Count; i++)
                 {
-                    spath = filesToUpdate[i].Replace(_downloadDirectory + "\\", string.Empty);
+                    spath = filesToUpdate[i].Replace(_downloadDirectory + Path.DirectorySeparatorChar, string.Empty);
                     rpath = Path.Combine(localDir, spath);
                     rpathDir = Path.GetDirectoryName(rpath);
 
