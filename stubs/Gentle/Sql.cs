@@ -147,10 +147,8 @@ namespace Gentle.Framework
 
 		internal void AddParameter(string name, object value)
 		{
-			IDbDataParameter parameter = command.CreateParameter();
-			parameter.ParameterName = name;
-			parameter.Value = value ?? DBNull.Value;
-			command.Parameters.Add(parameter);
+			PostgreSqlProvider.Current.GetSqlFactory().AddParameter(command, name, null);
+			SetParameter(name, value);
 		}
 
 		public SqlResult Execute()
