@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Threading;
 using Lorledex.Eagle.AutoUpdater;
 using Xunit;
 
@@ -77,6 +79,51 @@ namespace Lorledex.Tests
             Assert.False(Run(5000));
             Assert.False(Directory.Exists(Path.Combine(_app, "downloads")));
             Assert.False(File.Exists(Path.Combine(_app, "sub", "a.txt")));
+        }
+
+        [Fact]
+        public void PartDownloaded_ServerIgnoringTheRange_FileIsWholeOnce()
+        {
+            using (HttpListener server = new HttpListener())
+            {
+                server.Prefixes.Add("http://127.0.0.1:18766/");
+                server.Start();
+                new Thread(delegate()
+                {
+                    for (int i = 0; i < 2; i++) // UpdateFiles.xml, then sub/a.txt: whole, whatever the Range
+                    {
+                        HttpListenerContext context = server.GetContext();
+                        byte[] body = File.ReadAllBytes(Path.Combine(_server, context.Request.Url.AbsolutePath.TrimStart('/')));
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+                WriteXml(_server, "2.0", "http://127.0.0.1:18766/", "");
+                WriteXml(_app, "1.0", "http://127.0.0.1:18766/", "");
+                // an earlier run of this version left "ne" of "new"
+                Directory.CreateDirectory(Path.Combine(_app, "downloads", "sub"));
+                File.Copy(Path.Combine(_server, "UpdateFiles.xml"), Path.Combine(_app, "downloads", "UpdateFiles.xml"));
+                File.WriteAllText(Path.Combine(_app, "downloads", "sub", "a.txt.___"), "ne");
+                AssertUpdated();
+            }
+        }
+
+        [Fact]
+        public void SystemLog_EntryGoesUnderTheLoggersSource()
+        {
+            string logFolder = Path.Combine(_root, "eventlog");
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + logFolder);
+            try
+            {
+                Assert.True(Logger.ErrorRoutine(true, new Exception("disk full")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
+            }
+            // the message is no source's name, nor "ErrorSample" a log's
+            Assert.Equal(new[] { Path.Combine(logFolder, "Application") }, Directory.GetDirectories(logFolder));
+            Assert.Matches("(?s)Source: ErrorSample.*disk full", File.ReadAllText(Path.Combine(logFolder, "Application", "1.log")));
         }
     }
 }

@@ -95,6 +95,7 @@ namespace Lorledex.Eagle.AutoUpdater
             bool bRet = false;
             bool bOk = false;
             FileStream fs = null;
+            WebResponse wResp = null;
             DateTime? fileTime = null;
 
             try
@@ -140,11 +141,17 @@ namespace Lorledex.Eagle.AutoUpdater
                     }
                 }
 
-                WebResponse wResp = wReq.GetResponse();
+                wResp = wReq.GetResponse();
                 if (wReq is HttpWebRequest)
                 {
                     fileTime = ((HttpWebResponse)wResp).LastModified;
                     _remoteFileName = Path.GetFileName(((HttpWebResponse)wResp).ResponseUri.LocalPath);
+                    //服务器不支持断点续传时返回整个文件，从头写入临时文件
+                    if (lPos > 0 && ((HttpWebResponse)wResp).StatusCode != HttpStatusCode.PartialContent)
+                    {
+                        lPos = 0;
+                        fs.SetLength(0);
+                    }
                 }
                 else if (wReq is FtpWebRequest)
                 {
@@ -226,6 +233,10 @@ namespace Lorledex.Eagle.AutoUpdater
                 if (!bRet && fs != null)
                 {
                     fs.Close();
+                }
+                if (!bRet && wResp != null)
+                {
+                    wResp.Close();
                 }
             }
 

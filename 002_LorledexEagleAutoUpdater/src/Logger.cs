@@ -69,7 +69,7 @@ namespace Lorledex.Eagle.AutoUpdater
                     strLogSource = "ErrorSample";
                     if (!EventLog.SourceExists(strLogSource))
                     {
-                        EventLog.CreateEventSource(objException.Message, strLogSource);
+                        EventLog.CreateEventSource(strLogSource, "Application");
                     }
                     objEvent = new EventLog();
                     objEvent.Source = strLogSource;

@@ -137,47 +137,55 @@ namespace Lorledex.Eagle.AutoUpdater
                     }
                 }
 
-                if (_serverXmlFile.Version.Trim() != _localXmlFile.Version.Trim())
+                try
                 {
-                    if ((_downloadXmlFile == null) || (_downloadXmlFile.Version.Trim() != _serverXmlFile.Version.Trim()))
+                    if (_serverXmlFile.Version.Trim() != _localXmlFile.Version.Trim())
                     {
-                        if (Directory.Exists(_downloadDirectory))
+                        if ((_downloadXmlFile == null) || (_downloadXmlFile.Version.Trim() != _serverXmlFile.Version.Trim()))
                         {
-
-                            foreach (string directory in Directory.GetDirectories(_downloadDirectory))
+                            if (Directory.Exists(_downloadDirectory))
                             {
-                                Directory.Delete(directory, true);
+
+                                foreach (string directory in Directory.GetDirectories(_downloadDirectory))
+                                {
+                                    Directory.Delete(directory, true);
+                                }
+
+                                foreach (string file in Directory.GetFiles(_downloadDirectory))
+                                {
+                                    File.Delete(file);
+                                }
+                            }
+                            else
+                            {
+                                Directory.CreateDirectory(_downloadDirectory);
                             }
 
-                            foreach (string file in Directory.GetFiles(_downloadDirectory))
-                            {
-                                File.Delete(file);
-                            }
+                            _serverXmlFile.Save(Path.Combine(_downloadDirectory, UPDATE_XML_FILE_NAME));
+                            _downloadXmlFile = new XmlFiles(
+                                Path.Combine(_downloadDirectory, UPDATE_XML_FILE_NAME));
+                            _downloadXmlFile.LastDownloadTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                            _downloadXmlFile.Finished = false;
+                            _downloadXmlFile.Save(Path.Combine(_downloadDirectory, UPDATE_XML_FILE_NAME));
                         }
-                        else
-                        {
-                            Directory.CreateDirectory(_downloadDirectory);
-                        }
-
-                        _serverXmlFile.Save(Path.Combine(_downloadDirectory, UPDATE_XML_FILE_NAME));
-                        _downloadXmlFile = new XmlFiles(
-                            Path.Combine(_downloadDirectory, UPDATE_XML_FILE_NAME));
-                        _downloadXmlFile.LastDownloadTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                        _downloadXmlFile.Finished = false;
-                        _downloadXmlFile.Save(Path.Combine(_downloadDirectory, UPDATE_XML_FILE_NAME));
+                    }
+                    else
+                    {
+                        _isNeedUpdate = false;
                     }
                 }
-                else
+                catch (Exception ex)
                 {
-                    _isNeedUpdate = false;
+                    this.ContenxtException = ex;
+                    _errorMessage = "准备下载文件夹出错！";
                 }
             }
         }
 
         private string CombineUrlPath(string url, string fileName)
         {
-            url = url.ToLower().Trim();
-            if (url.StartsWith("http://") || url.StartsWith("ftp://"))
+            url = url.Trim();
+            if (url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || url.StartsWith("ftp://", StringComparison.OrdinalIgnoreCase))
             {
                 if (url.EndsWith("/"))
                 {
