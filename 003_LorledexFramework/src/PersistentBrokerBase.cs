@@ -1240,7 +1240,7 @@ namespace Lorledex.Framework
         /// <returns>int:返回类似乐观锁的有效版本号。返回-1表示无效</returns>
         private int GetVersion(T entity)
         {
-            SqlStatement sst = GetVersonStatement(entity, Broker.SessionBroker);
+            SqlStatement sst = GetVersonStatement(entity, _broker);
             SqlResult sr = sst.Execute();
             int version = -1;
             if (sr.RowsAffected == 1)
