@@ -34,7 +34,7 @@ namespace DbInstaller
         {
             try
             {
-                ServiceController svcDB = new ServiceController("MSSQL$MSDE");
+                using ServiceController svcDB = new ServiceController("MSSQL$MSDE");
                 if (svcDB.Status != ServiceControllerStatus.Running)
                 {
                     svcDB.Start();
