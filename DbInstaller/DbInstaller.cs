@@ -109,8 +109,8 @@ namespace DbInstaller
 
         public static void test()
         {
-            DbInstaller aaa = new DbInstaller();
-            aaa.AttachDatabase();
+            DbInstaller installer = new DbInstaller();
+            installer.AttachDatabase();
         }
     }
 }
