@@ -88,7 +88,7 @@ namespace Lorledex.Eagle.AutoUpdater
             ShowStatus("正在更新：" + fileName, fileCount, updatedCount);
         }
 
-        public void FinshUpdate()
+        public void FinishUpdate()
         {
             ShowStatus("更新完成", 1, 1);
         }

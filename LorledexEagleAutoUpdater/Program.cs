@@ -20,7 +20,7 @@ namespace Lorledex.Eagle.AutoUpdater
 
             if (downloader.HasError)
             {
-                updaterForm.ShowException(downloader.ContextErrorMessage, downloader.ContenxtException);
+                updaterForm.ShowException(downloader.ContextErrorMessage, downloader.ContextException);
             }
             else if (!downloader.IsNeedUpdate)
             {

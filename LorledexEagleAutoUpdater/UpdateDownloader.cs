@@ -19,7 +19,7 @@ namespace Lorledex.Eagle.AutoUpdater
         string _downloadDirectory;
 
         bool _hasError ;
-        private Exception _contextExpeption;
+        private Exception _contextException;
 
         bool _isExitUpdate = true;
 
@@ -56,7 +56,7 @@ namespace Lorledex.Eagle.AutoUpdater
             }
             catch (Exception ex)
             {
-                this.ContenxtException = ex;
+                this.ContextException = ex;
                 _errorMessage = "加载程序文件夹下的版本控制文件出错！";
             }
 
@@ -109,7 +109,7 @@ namespace Lorledex.Eagle.AutoUpdater
                     
                     if (!isLoad)
                     {
-                        this.ContenxtException = lastErr;
+                        this.ContextException = lastErr;
                         _errorMessage = "加载更新服务器上的版本控制文件出错！";
                     }
 
@@ -117,7 +117,7 @@ namespace Lorledex.Eagle.AutoUpdater
                 }
                 catch (Exception ex)
                 {
-                    this.ContenxtException = ex;
+                    this.ContextException = ex;
                     _errorMessage = "加载更新服务器上的版本控制文件出错！";
                 }
             }
@@ -176,7 +176,7 @@ namespace Lorledex.Eagle.AutoUpdater
                 }
                 catch (Exception ex)
                 {
-                    this.ContenxtException = ex;
+                    this.ContextException = ex;
                     _errorMessage = "准备下载文件夹出错！";
                 }
             }
@@ -212,17 +212,17 @@ namespace Lorledex.Eagle.AutoUpdater
             }
         }
 
-        public Exception ContenxtException 
+        public Exception ContextException 
         {
             get
             {
-                return _contextExpeption;
+                return _contextException;
             }
             set
             {
                 _hasError = true;
                 _isNeedUpdate = false;
-                _contextExpeption = value;
+                _contextException = value;
             }
         }
 
@@ -364,7 +364,7 @@ namespace Lorledex.Eagle.AutoUpdater
 
                 File.Delete(Path.Combine(_downloadDirectory, UPDATE_XML_FILE_NAME));
 
-                UpdaterForm.FinshUpdate();
+                UpdaterForm.FinishUpdate();
             }
             catch (Exception err)
             {
