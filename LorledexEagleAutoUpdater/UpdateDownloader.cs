@@ -79,7 +79,7 @@ namespace Lorledex.Eagle.AutoUpdater
                         int i = 0;
                         List<string> otherUrls = _localXmlFile.GetOtherUrls();
                         lastErr = err;
-                        string tempFileName = serverXmlFilePath;
+                        string firstServerXmlFilePath = serverXmlFilePath;
 
                         while (!isLoad)
                         {                            
@@ -91,7 +91,7 @@ namespace Lorledex.Eagle.AutoUpdater
 
                             try
                             {
-                                if (serverXmlFilePath != tempFileName)
+                                if (serverXmlFilePath != firstServerXmlFilePath)
                                 {
                                     _serverXmlFile = new XmlFiles(serverXmlFilePath);
                                     _serverXmlFile.Url = otherUrls[i];
@@ -328,9 +328,9 @@ namespace Lorledex.Eagle.AutoUpdater
                 string exeFileName = Path.GetFileName(Process.GetCurrentProcess().MainModule.FileName);
                 string localDir = System.Windows.Forms.Application.StartupPath;
 
-                string spath = string.Empty;
-                string rpath = string.Empty;
-                string rpathDir = string.Empty;
+                string relativePath = string.Empty;
+                string localFile = string.Empty;
+                string localFileDirectory = string.Empty;
 
                 GetFiles(_downloadDirectory, filesToUpdate);
                 if (filesToUpdate.Contains(Path.Combine(_downloadDirectory, exeFileName)))
@@ -345,18 +345,18 @@ namespace Lorledex.Eagle.AutoUpdater
 
                 for (int i = 0; i < filesToUpdate.Count; i++)
                 {
-                    spath = filesToUpdate[i].Replace(_downloadDirectory + Path.DirectorySeparatorChar, string.Empty);
-                    rpath = Path.Combine(localDir, spath);
-                    rpathDir = Path.GetDirectoryName(rpath);
+                    relativePath = filesToUpdate[i].Replace(_downloadDirectory + Path.DirectorySeparatorChar, string.Empty);
+                    localFile = Path.Combine(localDir, relativePath);
+                    localFileDirectory = Path.GetDirectoryName(localFile);
 
-                    if (!Directory.Exists(rpathDir))
+                    if (!Directory.Exists(localFileDirectory))
                     {
-                        Directory.CreateDirectory(rpathDir);
+                        Directory.CreateDirectory(localFileDirectory);
                     }
-                    File.Copy(filesToUpdate[i], rpath, true);
+                    File.Copy(filesToUpdate[i], localFile, true);
 
                     File.Delete(filesToUpdate[i]);
-                    UpdaterForm.ShowUpdateFile(spath, filesToUpdate.Count, i + 1);
+                    UpdaterForm.ShowUpdateFile(relativePath, filesToUpdate.Count, i + 1);
                 }
 
                 _downloadXmlFile.LastUpdateTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
@@ -384,9 +384,9 @@ namespace Lorledex.Eagle.AutoUpdater
                 files.Add(file);
             }
 
-            foreach (string directory2 in Directory.GetDirectories(directory))
+            foreach (string subDirectory in Directory.GetDirectories(directory))
             {
-                GetFiles(directory2, files);
+                GetFiles(subDirectory, files);
             }
         }
     }
