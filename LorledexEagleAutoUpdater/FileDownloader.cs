@@ -136,8 +136,6 @@ namespace Lorledex.Eagle.AutoUpdater
                         fs.Close();
                         File.Delete(LocalTempFileName);
                         fs = new FileStream(LocalTempFileName, FileMode.Create);
-
-                        FileInfo localFileInfo = new FileInfo(_downloadingFileUrl);
                     }
                 }
 
@@ -178,8 +176,7 @@ namespace Lorledex.Eagle.AutoUpdater
                 {
                     _downloadProgress.ShowStartDownload(_remoteFileName, lTotalSize, lPos);
                 }
-                DateTime nextRefreshTime = DateTime.Now;
-                iRead = stream.Read(buffer, 0, 512);
+                iRead = stream.Read(buffer, 0, buffer.Length);
 
                 while (iRead > 0)
                 {
@@ -187,7 +184,6 @@ namespace Lorledex.Eagle.AutoUpdater
                     downloadedSize += iRead;
                     if (_downloadProgress != null)
                     {
-                        nextRefreshTime = DateTime.Now;
                         _downloadProgress.ShowOnePackage(lTotalSize, downloadedSize, iRead);
 
                         if (_downloadProgress.IsAborted)
@@ -195,7 +191,7 @@ namespace Lorledex.Eagle.AutoUpdater
                             throw new Exception("用户终止下载！");
                         }
                     }
-                    iRead = stream.Read(buffer, 0, 512);
+                    iRead = stream.Read(buffer, 0, buffer.Length);
                 }
 
                 if (_downloadProgress != null)

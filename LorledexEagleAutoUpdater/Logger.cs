@@ -155,7 +155,6 @@ namespace Lorledex.Eagle.AutoUpdater
         private static bool WriteErrorLog(string strPathName, Exception objException)
         {
             bool bSuccess = false;
-            string strLog = string.Empty;
             try
             {
                 //创建写入日志的文件流
