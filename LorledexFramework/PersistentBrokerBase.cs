@@ -1240,7 +1240,7 @@ namespace Lorledex.Framework
         /// <returns>int:返回类似乐观锁的有效版本号。返回-1表示无效</returns>
         private int GetVersion(T entity)
         {
-            SqlStatement sst = GetVersonStatement(entity, _broker);
+            SqlStatement sst = GetVersionStatement(entity, _broker);
             SqlResult sr = sst.Execute();
             int version = -1;
             if (sr.RowsAffected == 1)
@@ -1252,7 +1252,7 @@ namespace Lorledex.Framework
         }
         private int GetVersion(T entity, Transaction transaction)
         {
-            SqlStatement sst = GetVersonStatement(entity, transaction.SessionBroker);
+            SqlStatement sst = GetVersionStatement(entity, transaction.SessionBroker);
             SqlResult sr = transaction.Execute(sst);
             int version = -1;
             if (sr.RowsAffected == 1)
@@ -1272,7 +1272,7 @@ namespace Lorledex.Framework
         /// explanation: primarykey example key1 and key2 ,two or more primarykey should be there must be and.
         /// don't forget space
         ///  </remarks>
-        private SqlStatement GetVersonStatement(T entity, PersistenceBroker broker)
+        private SqlStatement GetVersionStatement(T entity, PersistenceBroker broker)
         {
             ObjectMap map = ObjectFactory.GetMap(broker, entity);
             GentleSqlFactory sqlFactory = broker.GetSqlFactory();
@@ -1283,7 +1283,7 @@ namespace Lorledex.Framework
 
             string statementText = "select {0} from {1} where {2}";
 
-            ParamterList paramterLlist = new ParamterList();
+            ParamterList parameterList = new ParamterList();
             int checkNum = 0;
 
 
@@ -1296,7 +1296,7 @@ namespace Lorledex.Framework
                         keysqlText.Append(" and ");
                     }
                     keysqlText.Append(string.Format("{0}={1}", map.Fields[i].QuotedColumnName, sqlFactory.AsParameter(map.Fields[i].MemberName)));
-                    paramterLlist.Add(map.Fields[i].MemberName, entityKey[map.Fields[i].MemberName]);
+                    parameterList.Add(map.Fields[i].MemberName, entityKey[map.Fields[i].MemberName]);
                     checkNum++;
                 }
             }
@@ -1304,12 +1304,12 @@ namespace Lorledex.Framework
             statementText = string.Format(statementText, sqlFactory.IsReservedWord("Version") ? sqlFactory.QuoteReservedWord("Version") : "Version", map.QuotedTableName, keysqlText.ToString());
             SqlStatement sqlStatement = new SqlStatement(StatementType.Select, cmd, statementText);
 
-            for (int i = 0; i < paramterLlist.Count; i++)
+            for (int i = 0; i < parameterList.Count; i++)
             {
                 //add parameters
-                sqlFactory.AddParameter(cmd, paramterLlist[i].Name, paramterLlist[i].ValueType);
+                sqlFactory.AddParameter(cmd, parameterList[i].Name, parameterList[i].ValueType);
                 //set parameters
-                sqlStatement.SetParameter(paramterLlist[i].Name, paramterLlist[i].Value);
+                sqlStatement.SetParameter(parameterList[i].Name, parameterList[i].Value);
             }
 
             return sqlStatement;
