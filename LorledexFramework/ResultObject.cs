@@ -11,7 +11,6 @@ namespace Lorledex.Framework
         private int _errorCode = (int)DataErrorCode.OK;
         private CriticalLevel _level = CriticalLevel.Info;
         private string _message = string.Empty;
-        private Exception _exception;
         private object _tag;
 
         /// <summary>
@@ -45,7 +44,6 @@ namespace Lorledex.Framework
             _errorCode = errorCode;
             _level = level;
             _message = message;
-            _exception = exception;
             _tag = tag;
         }
     }
