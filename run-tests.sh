@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds everything and runs all the tests: starts the local PostgreSQL, creates the DbMaid database
-# anew from 004_Lorledex/Data/DbMaid.sql (role lorledex, as the config files say), then runs
+# anew from Lorledex/Data/DbMaid.sql (role lorledex, as the config files say), then runs
 # `dotnet test` under Xvfb (the updater's window is tested). Run as root (it uses `su postgres`).
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -15,5 +15,5 @@ END $$;
 DROP DATABASE IF EXISTS dbmaid;
 CREATE DATABASE dbmaid OWNER lorledex;
 SQL
-PGPASSWORD=lorledex psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U lorledex -d dbmaid -f 004_Lorledex/Data/DbMaid.sql
+PGPASSWORD=lorledex psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U lorledex -d dbmaid -f Lorledex/Data/DbMaid.sql
 MONO_IOMAP=all xvfb-run -a dotnet test Lorledex.sln
