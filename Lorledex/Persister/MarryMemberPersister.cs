@@ -29,7 +29,7 @@ namespace Lorledex.Persister
 		/// </summary>
 		/// <param name="lid">会员的ID</param>
 		/// <returns>返回从持久化取取得的实体对象</returns>
-		public new MarryMember Retrieve(int lid)
+		public MarryMember Retrieve(int lid)
 		{
 			// The key holds only "lid" and no version, so the lookup finds the row whatever its
 			// current version is.
@@ -43,7 +43,7 @@ namespace Lorledex.Persister
 		/// <param name="lid">会员的ID</param>
 		/// <param name="transaction">事务对象</param>
 		/// <returns>返回从持久化取取得的实体对象</returns>
-		public new MarryMember Retrieve(int lid, Transaction transaction)
+		public MarryMember Retrieve(int lid, Transaction transaction)
 		{
 			// Same key as the overload without a transaction; the read runs inside the given
 			// transaction.
@@ -56,7 +56,7 @@ namespace Lorledex.Persister
 		/// </summary>
 		/// <param name="lid">会员的ID</param>
 		/// <returns>处理的结果</returns>
-		public new ResultObject Remove(int lid)
+		public ResultObject Remove(int lid)
 		{
 			// The key carries only "lid", so the delete targets the row by ID alone.
 			return Remove(new Key(typeof(MarryMember), true, "lid", lid));
@@ -69,7 +69,7 @@ namespace Lorledex.Persister
 		/// <param name="lid">会员的ID</param>
 		/// <param name="transaction">事务对象</param>
 		/// <returns>处理的结果</returns>
-		public new ResultObject Remove(int lid, Transaction transaction)
+		public ResultObject Remove(int lid, Transaction transaction)
 		{
 			// Same key as above, applied within the caller's transaction.
 			return Remove(new Key(typeof(MarryMember), true, "lid", lid), transaction);

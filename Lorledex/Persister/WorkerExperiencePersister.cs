@@ -87,42 +87,42 @@ namespace Lorledex.Persister
         get {
           return startDate; }
         set {
-          startDate = (DateTime?)value; }
+          startDate = value; }
       }
 
     public DateTime? EndDate {
         get {
           return endDate; }
         set {
-          endDate = (DateTime?)value; }
+          endDate = value; }
       }
 
     public Int32? WorkMonths {
         get {
           return workMonths; }
         set {
-          workMonths = (Int32?)value; }
+          workMonths = value; }
       }
 
     public string WorkAddress {
         get {
           return workAddress; }
         set {
-          workAddress = (string)value; }
+          workAddress = value; }
       }
 
     public string ServiceConent {
         get {
           return serviceConent; }
         set {
-          serviceConent = (string)value; }
+          serviceConent = value; }
       }
 
     public string Remark {
         get {
           return remark; }
         set {
-          remark = (string)value; }
+          remark = value; }
       }
     /// <summary>
     /// Returns a field-by-field duplicate under a new key; the duplicate is a new, separate

@@ -74,35 +74,35 @@ namespace Lorledex.Persister
         get {
           return masterLevelLid; }
         set {
-          masterLevelLid = (int)value; }
+          masterLevelLid = value; }
       }
 
     public Int32? CanUnderstand {
         get {
           return canUnderstand; }
         set {
-          canUnderstand = (Int32?)value; }
+          canUnderstand = value; }
       }
 
     public Int32? CanSpeak {
         get {
           return canSpeak; }
         set {
-          canSpeak = (Int32?)value; }
+          canSpeak = value; }
       }
 
     public Int32? CanRead {
         get {
           return canRead; }
         set {
-          canRead = (Int32?)value; }
+          canRead = value; }
       }
 
     public Int32? CanWrite {
         get {
           return canWrite; }
         set {
-          canWrite = (Int32?)value; }
+          canWrite = value; }
       }
     /// <summary>
     /// Copies the level and skill values under a new worker/language key; the copy is a new,
