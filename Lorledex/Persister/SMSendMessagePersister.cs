@@ -250,22 +250,22 @@ namespace Lorledex.Persister
 		{
 			// The copy takes the new key passed in and copies every other column, so saving it
 			// writes a separate row instead of overwriting this one.
-			SMSendMessage persister = new SMSendMessage();
-			persister.sendGuid = sendGuid;
-			persister.gatewayLid = this.gatewayLid;
-			persister.content = this.content;
-			persister.messageCount = this.messageCount;
-			persister.sendModel = this.sendModel;
-			persister.status = this.status;
-			persister.sender = this.sender;
-			persister.sendTime = this.sendTime;
-			persister.errorCode = this.errorCode;
-			persister.errorMessage = this.errorMessage;
-			persister.businessXtype = this.businessXtype;
-			persister.objectXtype = this.objectXtype;
-			persister.objectLid = this.objectLid;
-			persister.objectBillNumber = this.objectBillNumber;
-			return persister;
+			SMSendMessage copy = new SMSendMessage();
+			copy.sendGuid = sendGuid;
+			copy.gatewayLid = this.gatewayLid;
+			copy.content = this.content;
+			copy.messageCount = this.messageCount;
+			copy.sendModel = this.sendModel;
+			copy.status = this.status;
+			copy.sender = this.sender;
+			copy.sendTime = this.sendTime;
+			copy.errorCode = this.errorCode;
+			copy.errorMessage = this.errorMessage;
+			copy.businessXtype = this.businessXtype;
+			copy.objectXtype = this.objectXtype;
+			copy.objectLid = this.objectLid;
+			copy.objectBillNumber = this.objectBillNumber;
+			return copy;
 		}
 
 		/// <summary>

@@ -116,13 +116,13 @@ namespace Lorledex.Persister
 		{
 			// The copy gets the new SendGuid and Line passed in, so it can be saved as a separate
 			// receiver row, for instance under another message.
-			SMSendReceiver persister = new SMSendReceiver();
-			persister.sendGuid = sendGuid;
-			persister.line = line;
-			persister.receiverXtype = this.receiverXtype;
-			persister.receverLid = this.receverLid;
-			persister.mobilephone = this.mobilephone;
-			return persister;
+			SMSendReceiver copy = new SMSendReceiver();
+			copy.sendGuid = sendGuid;
+			copy.line = line;
+			copy.receiverXtype = this.receiverXtype;
+			copy.receverLid = this.receverLid;
+			copy.mobilephone = this.mobilephone;
+			return copy;
 		}
 
 		public void SetNewPrimaryKey(string sendGuid, int line)

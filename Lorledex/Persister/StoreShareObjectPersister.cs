@@ -110,13 +110,13 @@ namespace Lorledex.Persister
 		{
 			// All three key parts come from the arguments while Creator and CreateTime are copied,
 			// so the copy can share the same object with another organization.
-			StoreShareObject persister = new StoreShareObject();
-			persister.objectXtype = objectXtype;
-			persister.objectLid = objectLid;
-			persister.organizationLid = organizationLid;
-			persister.creator = this.creator;
-			persister.createTime = this.createTime;
-			return persister;
+			StoreShareObject copy = new StoreShareObject();
+			copy.objectXtype = objectXtype;
+			copy.objectLid = objectLid;
+			copy.organizationLid = organizationLid;
+			copy.creator = this.creator;
+			copy.createTime = this.createTime;
+			return copy;
 		}
 
 		public void SetNewPrimaryKey(int objectXtype, int objectLid, int organizationLid)
