@@ -20,16 +20,14 @@ namespace Lorledex.Persister
             // The key field is named "lid", matching the entity's field name rather than the "Lid"
             // column name.
             Key key = new Key(typeof(HospitalNursingSalary), true, "lid", lid);
-            HospitalNursingSalary obj = Broker.RetrieveInstance<HospitalNursingSalary>(key);
-            return obj;
+            return Broker.RetrieveInstance<HospitalNursingSalary>(key);
         }
 
         public HospitalNursingSalary Retrieve(int lid, Transaction transaction)
         {
 
             Key key = new Key(typeof(HospitalNursingSalary), true, "lid", lid);
-            HospitalNursingSalary obj = Broker.RetrieveInstance<HospitalNursingSalary>(key, transaction);
-            return obj;
+            return Broker.RetrieveInstance<HospitalNursingSalary>(key, transaction);
         }
 
         /// <summary>

@@ -20,16 +20,14 @@ namespace Lorledex.Persister
             // The key field is named "lid", matching the entity's field name rather than the "Lid"
             // column name.
             Key key = new Key(typeof(Hospital), true, "lid", lid);
-            Hospital obj = Broker.RetrieveInstance<Hospital>(key);
-            return obj;
+            return Broker.RetrieveInstance<Hospital>(key);
         }
 
         public Hospital Retrieve(int lid, Transaction transaction)
         {
 
             Key key = new Key(typeof(Hospital), true, "lid", lid);
-            Hospital obj = Broker.RetrieveInstance<Hospital>(key, transaction);
-            return obj;
+            return Broker.RetrieveInstance<Hospital>(key, transaction);
         }
 
         /// <summary>
